@@ -1154,5 +1154,47 @@ namespace TKDRAWCADLib {
                 }
             }
         }
+        
+        /// <summary>
+        /// Unsubscribes one after-size-point handler equal to a, by the same rules as the other
+        /// remove methods.
+        /// </summary>
+        public void remove_AfterSizePoint(global::TKDRAWCADLib._DTKDrawCADEvents_AfterSizePointEventHandler a) {
+            int count;
+            int index;
+            global::TKDRAWCADLib._DTKDrawCADEvents_SinkHelper aDTKDrawCADEvents_SinkHelper;
+            bool lockTaken = false;
+            try {
+                global::System.Threading.Monitor.Enter(this, ref lockTaken);
+                if ((this.m_aEventSinkHelpers != null)) {
+                    count = this.m_aEventSinkHelpers.Count;
+                    index = 0;
+                    if ((0 < count)) {
+                        for (
+                        ; (index < count); 
+                        index = (index + 1)) {
+                            aDTKDrawCADEvents_SinkHelper = ((global::TKDRAWCADLib._DTKDrawCADEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
+                            if (((aDTKDrawCADEvents_SinkHelper.m_AfterSizePointDelegate != null) 
+                                        && (aDTKDrawCADEvents_SinkHelper.m_AfterSizePointDelegate.Equals(a) != false))) {
+                                this.m_aEventSinkHelpers.RemoveAt(index);
+                                this.m_ConnectionPoint.Unadvise(aDTKDrawCADEvents_SinkHelper.m_dwCookie);
+                                if ((1 < count)) {
+                                    break;
+                                }
+                                global::System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                this.m_ConnectionPoint = null;
+                                this.m_aEventSinkHelpers = null;
+                                break;
+                            }
+                        }
+                    }
+                }
+            }
+            finally {
+                if (lockTaken) {
+                    global::System.Threading.Monitor.Exit(this);
+                }
+            }
+        }
     }
 }
